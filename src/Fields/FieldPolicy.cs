@@ -1,0 +1,8 @@
+namespace ZALRIZA.Library.Circulation.Common.Fields
+{
+    public enum FieldPolicy
+    {
+        REQUIRED,
+        NOT_REQUIRED
+    }
+}

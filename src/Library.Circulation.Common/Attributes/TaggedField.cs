@@ -1,0 +1,10 @@
+using System;
+using ZALRIZA.Library.Circulation.Common.Fields;
+
+namespace ZALRIZA.Library.Circulation.Common.Attributes
+{
+    public class TaggedField : Attribute
+    {
+        public FieldPolicy Policy;
+    }
+}

@@ -1,0 +1,14 @@
+namespace ZALRIZA.Library.Circulation.Common.Types.Enumerations
+{
+    public enum HoldMode
+    {
+        [StringValue("+")]
+        ADD,
+
+        [StringValue("-")]
+        DELETE,
+
+        [StringValue("*")]
+        CHANGE
+    }
+}

@@ -1,0 +1,6 @@
+namespace ZALRIZA.Library.Circulation.Common.Types.Flagfields
+{
+    public class SupportedMessages
+    {
+    }
+}
