@@ -12,13 +12,13 @@ namespace ZALRIZA.Library.Circulation.Common.Tests
         public void PositionedLookupReturnsTheFieldsDefinition()
         {
             PositionedFieldDefinition definition = Fields.Fields.getPositionedFieldDefinition("PatronStatusResponse", "PatronStatus",
-                new PositionedField { Start = 2, End = 15, Policy = FieldPolicy.REQUIRED });
+                new PositionedField { Start = 2, End = 15, Policy = FieldPolicy.NOT_REQUIRED });
 
             Assert.Equal("PatronStatus", definition.Name);
             Assert.Equal(2, definition.Start);
             Assert.Equal(15, definition.End);
             Assert.Equal(14, definition.Definition.Length);
-            Assert.Equal(FieldPolicy.REQUIRED, definition.Policy);
+            Assert.Equal(FieldPolicy.NOT_REQUIRED, definition.Policy);
         }
 
         [Fact]
@@ -37,11 +37,11 @@ namespace ZALRIZA.Library.Circulation.Common.Tests
         public void TaggedLookupReturnsTheFieldsOwnTag()
         {
             TaggedFieldDefinition definition = Fields.Fields.getTaggedFieldDefinition("PatronStatusRequest", "PatronIdentifier",
-                new TaggedField { Policy = FieldPolicy.REQUIRED });
+                new TaggedField { Policy = FieldPolicy.NOT_REQUIRED });
 
             Assert.Equal("PatronIdentifier", definition.Name);
             Assert.Equal("AA", definition.Definition.Tag);
-            Assert.Equal(FieldPolicy.REQUIRED, definition.Policy);
+            Assert.Equal(FieldPolicy.NOT_REQUIRED, definition.Policy);
         }
 
         [Fact]
