@@ -37,7 +37,7 @@ namespace ZALRIZA.Library.Circulation.Common.Fields
                 throw new Exception(messageName + " - Positioned Field not defined: " + fieldName);
             }
 
-            FieldDefinition fd = new FieldDefinition((Field)fields[0], fieldInfo.GetType(), "");
+            FieldDefinition fd = new FieldDefinition((Field)fields[0], fieldInfo.FieldType, "");
             if (attribute.End - attribute.Start + 1 != fd.Length)
             {
                 throw new Exception(messageName + " - Positioned Field length mismatch: " + fieldName);
@@ -48,9 +48,9 @@ namespace ZALRIZA.Library.Circulation.Common.Fields
 
         public static TaggedFieldDefinition getTaggedFieldDefinition(string messageName, string fieldName, TaggedField attribute)
         {
-            if (taggedFieldDictionary.ContainsKey(fieldName))
+            if (taggedFieldDictionary.ContainsKey(messageName + "." + fieldName))
             {
-                return taggedFieldDictionary[fieldName];
+                return taggedFieldDictionary[messageName + "." + fieldName];
             }
 
             FieldInfo fi;
@@ -75,14 +75,14 @@ namespace ZALRIZA.Library.Circulation.Common.Fields
             }
 
             string message = IniHelper.GetValue(messageName, fieldName, "", FiledsConfigFile);
-            FieldDefinition fd = new FieldDefinition((Field)fields[0], fi.GetType(), message);
+            FieldDefinition fd = new FieldDefinition((Field)fields[0], fi.FieldType, message);
             if (string.IsNullOrEmpty(fd.Tag))
             {
                 throw new Exception(messageName + " - field tag not defined: " + fieldName);
             }
 
             TaggedFieldDefinition taggedField = new TaggedFieldDefinition(fieldName, fd, attribute.Policy);
-            taggedFieldDictionary[fieldName] = taggedField;
+            taggedFieldDictionary[messageName + "." + fieldName] = taggedField;
             return taggedField;
         }
 
@@ -212,7 +212,7 @@ namespace ZALRIZA.Library.Circulation.Common.Fields
         [Field(Tag = "JG")] public string ArrearRecordsIDs = null;
         [Field(Tag = "JH")] public string ArrearRecords = null;
         [Field(Tag = "JK")] public string FinanceSerialNumber = null;
-        [Field(Tag = "KD")] public DateTime NewPassword;
+        [Field(Tag = "KD")] public string NewPassword = null;
         [Field(Tag = "KT")] public DateTime UpdateDate;
         [Field(Tag = "CM")] public DateTime TakebookDate;
         [Field(Tag = "LE")] public int PhotoDataLength;

@@ -3,6 +3,7 @@ using System.IO;
 using Xunit;
 using ZALRIZA.Library.Circulation.Common.Attributes;
 using ZALRIZA.Library.Circulation.Common.Fields;
+using ZALRIZA.Library.Circulation.Common.Types.Flagfields;
 
 namespace ZALRIZA.Library.Circulation.Common.Tests
 {
@@ -18,6 +19,7 @@ namespace ZALRIZA.Library.Circulation.Common.Tests
             Assert.Equal(2, definition.Start);
             Assert.Equal(15, definition.End);
             Assert.Equal(14, definition.Definition.Length);
+            Assert.Equal(typeof(PatronStatus), definition.Definition.Type);
             Assert.Equal(FieldPolicy.NOT_REQUIRED, definition.Policy);
         }
 
@@ -42,6 +44,7 @@ namespace ZALRIZA.Library.Circulation.Common.Tests
             Assert.Equal("PatronIdentifier", definition.Name);
             Assert.Equal("AA", definition.Definition.Tag);
             Assert.Equal(FieldPolicy.NOT_REQUIRED, definition.Policy);
+            Assert.Equal(typeof(string), Fields.Fields.getTaggedFieldDefinition("CheckOut", "NewPassword", new TaggedField()).Definition.Type);
         }
 
         [Fact]
@@ -54,6 +57,7 @@ namespace ZALRIZA.Library.Circulation.Common.Tests
             {
                 Assert.Equal("ZY", Fields.Fields.getTaggedFieldDefinition("PatronInformation", "ScreenMessage", new TaggedField()).Definition.Tag);
                 Assert.Equal("AG", Fields.Fields.getTaggedFieldDefinition("PatronInformation", "PrintLine", new TaggedField()).Definition.Tag);
+                Assert.Equal("ZX", Fields.Fields.getTaggedFieldDefinition("CheckOut", "PrintLine", new TaggedField()).Definition.Tag);
             }
             finally
             {
