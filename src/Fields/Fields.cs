@@ -48,9 +48,10 @@ namespace ZALRIZA.Library.Circulation.Common.Fields
 
         public static TaggedFieldDefinition getTaggedFieldDefinition(string messageName, string fieldName, TaggedField attribute)
         {
-            if (taggedFieldDictionary.ContainsKey(messageName + "." + fieldName))
+            string key = messageName + "." + fieldName;
+            if (taggedFieldDictionary.ContainsKey(key))
             {
-                return taggedFieldDictionary[messageName + "." + fieldName];
+                return taggedFieldDictionary[key];
             }
 
             FieldInfo fi;
@@ -82,7 +83,7 @@ namespace ZALRIZA.Library.Circulation.Common.Fields
             }
 
             TaggedFieldDefinition taggedField = new TaggedFieldDefinition(fieldName, fd, attribute.Policy);
-            taggedFieldDictionary[messageName + "." + fieldName] = taggedField;
+            taggedFieldDictionary[key] = taggedField;
             return taggedField;
         }
 
