@@ -10,7 +10,7 @@ namespace ZALRIZA.Library.Circulation.Common.Fields
 {
     public class Fields
     {
-        private static string FiledsConfigFile = AppContext.BaseDirectory + "Messages.ini";
+        private static string FieldsConfigFile = AppContext.BaseDirectory + "Messages.ini";
         private static Dictionary<string, TaggedFieldDefinition> taggedFieldDictionary = new Dictionary<string, TaggedFieldDefinition>();
 
         public static PositionedFieldDefinition getPositionedFieldDefinition(string messageName, string fieldName, PositionedField attribute)
@@ -75,7 +75,7 @@ namespace ZALRIZA.Library.Circulation.Common.Fields
                 throw new Exception(messageName + " - Tagged FieldInfo not defined: " + fieldName);
             }
 
-            string message = IniHelper.GetValue(messageName, fieldName, "", FiledsConfigFile);
+            string message = IniHelper.GetValue(messageName, fieldName, "", FieldsConfigFile);
             FieldDefinition fd = new FieldDefinition((Field)fields[0], fi.FieldType, message);
             if (string.IsNullOrEmpty(fd.Tag))
             {
