@@ -75,8 +75,8 @@ namespace ZALRIZA.Library.Circulation.Common.Fields
                 throw new Exception(messageName + " - Tagged FieldInfo not defined: " + fieldName);
             }
 
-            string message = IniHelper.GetValue(messageName, fieldName, "", FieldsConfigFile);
-            FieldDefinition fd = new FieldDefinition((Field)fields[0], fi.FieldType, message);
+            string tag = IniHelper.GetValue(messageName, fieldName, "", FieldsConfigFile);
+            FieldDefinition fd = new FieldDefinition((Field)fields[0], fi.FieldType, tag);
             if (string.IsNullOrEmpty(fd.Tag))
             {
                 throw new Exception(messageName + " - field tag not defined: " + fieldName);
